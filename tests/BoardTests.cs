@@ -35,5 +35,11 @@ namespace Lab01
 			
 			Assert.Throws<IndexOutOfRangeException>(() => board.SetPoint(2, 0));
 		}
+		
+		[Fact]
+		public void NegativeSizeThrows()
+		{
+			Assert.Throws<OverflowException>(() => new Board(-1, 5));
+		}
 	}
 }
