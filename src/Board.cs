@@ -4,7 +4,7 @@ namespace Lab01
 {
 	internal class Board
 	{
-		protected char[,] v;
+		protected char[,] cells;
 		
 		protected int rows;
 		protected int cols;
@@ -16,13 +16,13 @@ namespace Lab01
 		{
 			this.rows = rows;
 			this.cols = cols;
-			v = new char[rows, cols];
+			cells = new char[rows, cols];
 			
 			for (int row = 0; row < rows; row++)
 			{
 				for (int col = 0; col < cols; col++)
 				{
-					v[row, col] = '+';
+					cells[row, col] = '+';
 				}
 			}
 		}
@@ -35,24 +35,24 @@ namespace Lab01
 			// on 3x3 marks both full diagonals.
 			for(i = row, j = col; i >= 0 && j >= 0; i--, j--)
 			{
-				v[i, j] = 'X';
+				cells[i, j] = 'X';
 			}
 			
 			// Bounds are checked only by loop conditions, so an out-of-range start cell throws
 			// IndexOutOfRangeException.
 			for(i = row, j = col; i < rows && j < cols; i++, j++)
 			{
-				v[i, j] = 'X';
+				cells[i, j] = 'X';
 			}
 			
 			for(i = row, j = col; i >= 0 && j < cols; i--, j++)
 			{
-				v[i, j] = 'X';
+				cells[i, j] = 'X';
 			}
 			
 			for(i = row, j = col; i < rows && j >= 0; i++, j--)
 			{
-				v[i, j] = 'X';
+				cells[i, j] = 'X';
 			}
 		}
 		
@@ -62,7 +62,7 @@ namespace Lab01
 			{
 				for (int col = 0; col < cols; col++)
 				{
-					System.Console.Write(v[row, col]);
+					System.Console.Write(cells[row, col]);
 				}
 				
 				System.Console.WriteLine();
